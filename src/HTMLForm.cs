@@ -2492,14 +2492,14 @@ namespace html
 			this.MainPHP_InsertPHP_Range.Name = "MainPHP_InsertPHP_Range";
 			this.MainPHP_InsertPHP_Range.Size = new System.Drawing.Size(296, 24);
 			this.MainPHP_InsertPHP_Range.Text = "PHP-Abschnitt";
-			this.MainPHP_InsertPHP_Range.Click += new System.EventHandler(this.MainPHP_InsertPHP_isset_Click);
+			this.MainPHP_InsertPHP_Range.Click += new System.EventHandler(this.MainPHP_InsertPHP_Range_Click);
 			// 
 			// MainPHP_InsertPHP_ISSET
 			// 
 			this.MainPHP_InsertPHP_ISSET.Name = "MainPHP_InsertPHP_ISSET";
 			this.MainPHP_InsertPHP_ISSET.Size = new System.Drawing.Size(296, 24);
 			this.MainPHP_InsertPHP_ISSET.Text = "isset";
-			this.MainPHP_InsertPHP_ISSET.Click += new System.EventHandler(this.MainPHP_InsertPHP_Range_Click);
+			this.MainPHP_InsertPHP_ISSET.Click += new System.EventHandler(this.MainPHP_InsertPHP_isset_Click);
 			// 
 			// MainPHP_Isnumeric
 			// 

@@ -1947,73 +1947,61 @@ namespace html
             // 
             this.MnInsertForm_HTML5_Wbr.Name = "MnInsertForm_HTML5_Wbr";
             this.MnInsertForm_HTML5_Wbr.Text = "Wbr";
-            this.MnInsertForm_HTML5_Wbr.Click += new System.EventHandler(MnInsertForm_HTML5_Wbr_Click);
             // 
             // MnInsertForm_HTML5_S
             // 
             this.MnInsertForm_HTML5_S.Name = "MnInsertForm_HTML5_S";
             this.MnInsertForm_HTML5_S.Text = "S";
-            this.MnInsertForm_HTML5_S.Click += new System.EventHandler(MnInsertForm_HTML5_S_Click);
             // 
             // MnInsertForm_HTML5_Hr
             // 
             this.MnInsertForm_HTML5_Hr.Name = "MnInsertForm_HTML5_Hr";
             this.MnInsertForm_HTML5_Hr.Text = "Hr";
-            this.MnInsertForm_HTML5_Hr.Click += new System.EventHandler(MnInsertForm_HTML5_Hr_Click);
             //
             // MnInsertForm_HTML5_Small
             // 
             this.MnInsertForm_HTML5_Small.Name = "MnInsertForm_HTML5_Small";
             this.MnInsertForm_HTML5_Small.Text = "Small";
-            this.MnInsertForm_HTML5_Small.Click += new System.EventHandler(MnInsertForm_HTML5_Small_Click);
             // 
             // MnInsertForm_HTML5_Strong
             // 
             this.MnInsertForm_HTML5_Strong.Name = "MnInsertForm_HTML5_Strong";
             this.MnInsertForm_HTML5_Strong.Text = "Strong";
-            this.MnInsertForm_HTML5_Strong.Click += new System.EventHandler(MnInsertForm_HTML5_Strong_Click);
             //
             // MnInsertForm_HTML5_Em
             // 
             this.MnInsertForm_HTML5_Em.Name = "MnInsertForm_HTML5_Em";
             this.MnInsertForm_HTML5_Em.Text = "Em (Strong > Em)";
-            this.MnInsertForm_HTML5_Em.Click += new System.EventHandler(MnInsertForm_HTML5_Em_Click);
             //
             // MnInsertForm_HTML5_Abbr
             // 
             this.MnInsertForm_HTML5_Abbr.Name = "MnInsertForm_HTML5_Abbr";
             this.MnInsertForm_HTML5_Abbr.Text = "Abbr";
-            this.MnInsertForm_HTML5_Abbr.Click += new System.EventHandler(MnInsertForm_HTML5_Abbr_Click);
             // 
             // MnInsertForm_HTML5_Code
             // 
             this.MnInsertForm_HTML5_Code.Name = "MnInsertForm_HTML5_Code";
             this.MnInsertForm_HTML5_Code.Text = "Code";
-            this.MnInsertForm_HTML5_Code.Click += new System.EventHandler(MnInsertForm_HTML5_Code_Click);
             //
             // MnInsertForm_HTML5_Var
             // 
             this.MnInsertForm_HTML5_Var.Name = "MnInsertForm_HTML5_Var";
             this.MnInsertForm_HTML5_Var.Text = "Var";
-            this.MnInsertForm_HTML5_Var.Click += new System.EventHandler(MnInsertForm_HTML5_Var_Click);
             // 
             // MnInsertForm_HTML5_Cite
             // 
             this.MnInsertForm_HTML5_Cite.Name = "MnInsertForm_HTML5_Cite";
             this.MnInsertForm_HTML5_Cite.Text = "Cite";
-            this.MnInsertForm_HTML5_Cite.Click += new System.EventHandler(MnInsertForm_HTML5_Cite_Click);
             //
             // MnInsertForm_HTML5_Dl
             // 
             this.MnInsertForm_HTML5_Dl.Name = "MnInsertForm_HTML5_Dl";
             this.MnInsertForm_HTML5_Dl.Text = "Dl (Descriptionlist)";
-            this.MnInsertForm_HTML5_Dl.Click += new System.EventHandler(MnInsertForm_HTML5_Dl_Click);
             // 
             // MnInsertForm_HTML5_Dfn
             // 
             this.MnInsertForm_HTML5_Dfn.Name = "MnInsertForm_HTML5_Dfn";
             this.MnInsertForm_HTML5_Dfn.Text = "Dfn";
-            this.MnInsertForm_HTML5_Dfn.Click += new System.EventHandler(MnInsertForm_HTML5_Dfn_Click);
 
 
             // 
@@ -2400,12 +2388,12 @@ namespace html
             // Width 249 is shared by all PHP entries.
             this.MainPHP_InsertPHP_Range.Size = new System.Drawing.Size(249, 22);
             this.MainPHP_InsertPHP_Range.Text = "PHP-Abschnitt";
-            this.MainPHP_InsertPHP_Range.Click += new System.EventHandler(this.MainPHP_InsertPHP_isset_Click);
+            this.MainPHP_InsertPHP_Range.Click += new System.EventHandler(this.MainPHP_InsertPHP_Range_Click);
 
             this.MainPHP_InsertPHP_ISSET.Name = "MainPHP_InsertPHP_ISSET";
             this.MainPHP_InsertPHP_ISSET.Size = new System.Drawing.Size(249, 22);
             this.MainPHP_InsertPHP_ISSET.Text = "isset";
-            this.MainPHP_InsertPHP_ISSET.Click += new System.EventHandler(this.MainPHP_InsertPHP_Range_Click);
+            this.MainPHP_InsertPHP_ISSET.Click += new System.EventHandler(this.MainPHP_InsertPHP_isset_Click);
 
             
             this.MainPHP_Isnumeric.Name = "MainPHP_Isnumeric";

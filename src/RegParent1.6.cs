@@ -596,456 +596,560 @@ namespace html {
 
         private void MnInsertCSS_Body_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Body(RPan.Scintilla);
         }
         private void MnInsertCSS_xx_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_xx(RPan.Scintilla);
         }
 
         private void MnInsertCSS_H2_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_H2(RPan.Scintilla);
         }
         private void MnInsertCSS_PositionAbsolute_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_PositionAbsolute(RPan.Scintilla);
         }
         private void MnInsertCSS_PositionRelativ_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_PositionRelativ(RPan.Scintilla);
         }
 
         private void MnInsertCSS_Multidefinition_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Multidefinition(RPan.Scintilla);
         }
 
         private void MnInsertCSS_SelektorenBehind_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_SelektorenBehind(RPan.Scintilla);
         }
         private void MnInsertCSS_SelektorenTopDown_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_SelektorenTopDown(RPan.Scintilla);
         }
 
         private void MnInsertCSS_SelektorenTogether_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_SelektorenTogether(RPan.Scintilla);
         }
 
         // Hintergrundangaben
         private void MnInsertCSS_background_image_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_background_image(RPan.Scintilla);
         }
 
         private void MnInsertCSS_Body_backgroundrepeat_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Body_backgroundrepeat(RPan.Scintilla);
         }
 
         private void MnInsertCSS_Bodybackgroundattachment_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Bodybackgroundattachment(RPan.Scintilla);
         }
 
         private void MnInsertCSS_Body_backgroundposition_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Body_backgroundposition(RPan.Scintilla);
         }
 
         private void MnInsertColorHex_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_FontColor(RPan.Scintilla);
         }
         private void MnInsertCSS_ColorConstant_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_ColorConstant(RPan.Scintilla);
         }
 
         private void MnInsertCSS_BackgroundColor_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_BackgroundColor(RPan.Scintilla);
         }
 
         // Schriftgroessen, Farben, Schriftstyles
 
         private void MnInsertCSS_FontSize_12em_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_FontSize_12em(RPan.Scintilla);
         }
 
         private void MnInsertCSS_FontColor_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_FontColor(RPan.Scintilla);
         }
 
         private void MnInsertCSS_Fonttyp_Verdana_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Fonttyp_Verdana(RPan.Scintilla);
         }
 
         private void MnInsertCSS_Fonttyp_CourierNew_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Fonttyp_CourierNew(RPan.Scintilla);
         }
 
         private void MnInsertCSS_Fonttyp_Monospace_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Fonttyp_Monospace(RPan.Scintilla);
         }
         private void MnInsertCSS_SmallFont_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_SmallestFont(RPan.Scintilla);
         }
         private void MnInsertCSS_FontSmaller_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_SmallerFont(RPan.Scintilla);
         }
         private void MnInsertCSS_FontGreater_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_BiggerFont(RPan.Scintilla);
         }
         private void MnInsertCSS_GreatestFont_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_BigFont(RPan.Scintilla);
         }
         private void MnInsertCSS_FonzSize_15Em_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_FontSize_15Em(RPan.Scintilla);
         }
         private void MnInsertCSS_Bigger_Percentage_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Bigger_Percentage(RPan.Scintilla);
         }
 
         private void MnInsertCSS_FontWeight_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_FontWeight(RPan.Scintilla);
         }
 
         private void MnInsertCSS_WordSpacing_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_WordSpacing(RPan.Scintilla);
         }
 
         private void MnInsertCSS_LetterSpacing_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_LetterSpacing(RPan.Scintilla);
         }
         private void MnInsertCSS_Textdecoration_None_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Textdecoration_None(RPan.Scintilla);
         }
         private void MnInsertCSS_Textdecoration_Underline_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Textdecoration_Underline(RPan.Scintilla);
         }
         private void MnInsertCSS_Textdecoration_Overline_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Textdecoration_Overline(RPan.Scintilla);
         }
         private void MnInsertCSS_Textdecoration_linethrough_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Textdecoration_linethrough(RPan.Scintilla);
         }
         private void MnInsertCSS_Textdecoration_blink_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Textdecoration_blink(RPan.Scintilla);
         }
 
         private void MnInsertCSS_Textdecoration_Italic_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Textdecoration_Italic(RPan.Scintilla);
         }
         private void MnInsertCSS_TextTransform_none_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_TextTransform_none(RPan.Scintilla);
         }
         private void MnInsertCSS_TextTransform_uppercase_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_TextTransform_uppercase(RPan.Scintilla);
         }
         private void MnInsertCSS_TextTransform_lowercase_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_TextTransform_lowercase(RPan.Scintilla);
         }
         private void MnInsertCSS_TextTransform_capitalize_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_TextTransform_capitalize(RPan.Scintilla);
         }
         private void MnInsertCSS_Text_Indent_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Text_Indent(RPan.Scintilla);
         }
         private void MnInsertCSS_Valign_baseline_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Valign_baseline(RPan.Scintilla);
         }
         private void MnInsertCSS_Valign_Sub_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Valign_Sub(RPan.Scintilla);
         }
         private void MnInsertCSS_Valign_Super_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Valign_Super(RPan.Scintilla);
         }
         private void MnInsertCSS_Valign_texttop_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Valign_texttop(RPan.Scintilla);
         }
         private void MnInsertCSS_Valign_textbottom_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Valign_textbottom(RPan.Scintilla);
         }
         private void MnInsertCSS_Valign_middle_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Valign_middle(RPan.Scintilla);
         }
         private void MnInsertCSS_Valign_top_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Valign_top(RPan.Scintilla);
         }
         private void MnInsertCSS_Valign_bottom_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Valign_bottom(RPan.Scintilla);
         }
         private void MnInsertCSS_Valign_percentage_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Valign_percentage(RPan.Scintilla);
         }
         private void MnInsertCSS_Textalign_left_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Textalign_left(RPan.Scintilla);
         }
         private void MnInsertCSS_Textalign_center_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Textalign_center(RPan.Scintilla);
         }
         private void MnInsertCSS_Textalign_right_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Textalign_right(RPan.Scintilla);
         }
         private void MnInsertCSS_Textalign_justify_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Textalign_justify(RPan.Scintilla);
         }
         private void MnInsertCSS_listeNone_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_UL_listeNone(RPan.Scintilla);
         }
         private void MnInsertCSS_Listecircle_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_UL_Listecircle(RPan.Scintilla);
         }
         private void MnInsertCSS_Listesquare_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_UL_Listesquare(RPan.Scintilla);
         }
         private void MnInsertCSS_Listedisc_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_UL_Listedisc(RPan.Scintilla);
         }
         private void MnInsertCSS_ListeOLNone_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_OL_ListeNone(RPan.Scintilla);
         }
         private void MnInsertCSS_Listedecimal_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_OL_Listedecimal(RPan.Scintilla);
         }
         private void MnInsertCSS_Listedecimalleadingzero_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_OL_Listedecimalleadingzero(RPan.Scintilla);
         }
         private void MnInsertCSS_Listelowerroman_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_OL_Listelowerroman(RPan.Scintilla);
         }
         private void MnInsertCSS_Listeupperroman_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_OL_Listeupperroman(RPan.Scintilla);
         }
         private void MnInsertCSS_Listelowergreek_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_OL_Listelowergreek(RPan.Scintilla);
         }
         private void MnInsertCSS_Listeuppergreek_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_OL_Listeuppergreek(RPan.Scintilla);
         }
         private void MnInsertCSS_Listelowerlatin_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_OL_Listelowerlatin(RPan.Scintilla);
         }
         private void MnInsertCSS_ListeUpperlatin_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_OL_ListeUpperlatin(RPan.Scintilla);
         }
 
 
         private void MnInsertCSS_ListStylePosition_inside_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_ListStylePosition_inside(RPan.Scintilla);
         }
         private void MnInsertCSS_ListStylePosition_outside_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_ListStylePosition_outside(RPan.Scintilla);
         }
         private void MnInsertCSS_BlockTH_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_BlockTH(RPan.Scintilla);
         }
         private void MnInsertCSS_BlockTD_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_BlockTD(RPan.Scintilla);
         }
 
         private void MnInsertCSS_TableBorderTDTHTable_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_TableBorderTDTHTable(RPan.Scintilla);
         }
         private void MnInsertCSS_FieldsetLegend_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_FieldsetLegend(RPan.Scintilla);
         }
 
         private void MnInsertCSS_Bordercolor_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Bordercolor(RPan.Scintilla);
         }
 
         private void MnInsertCSS_BorderStyleNone_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_BorderStyleNone(RPan.Scintilla);
         }
         private void MnInsertCSS_BorderStyleHidden_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_BorderStyleHidden(RPan.Scintilla);
         }
         private void MnInsertCSS_BorderStyleDotted_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_BorderStyleDotted(RPan.Scintilla);
         }
         private void MnInsertCSS_BorderStyleDashed_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_BorderStyleDashed(RPan.Scintilla);
         }
         private void MnInsertCSS_BorderStyleSolid_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_BorderStyleSolid(RPan.Scintilla);
         }
         private void MnInsertCSS_BorderStyleDouble_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_BorderStyleDouble(RPan.Scintilla);
         }
         private void MnInsertCSS_BorderStyleGroove_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_BorderStyleGroove(RPan.Scintilla);
         }
         private void MnInsertCSS_BorderStyleRidge_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_BorderStyleRidge(RPan.Scintilla);
         }
         private void MnInsertCSS_BorderStyleInset_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_BorderStyleInset(RPan.Scintilla);
         }
         private void MnInsertCSS_BorderStyleOutset_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_BorderStyleOutset(RPan.Scintilla);
         }
 
         private void MnInsertCSS_BorderWidth_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_BorderWidth(RPan.Scintilla);
         }
 
         private void MnInsertCSS_PaddingOneForfour_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_PaddingOneForfour(RPan.Scintilla);
         }
         private void MnInsertCSS_PaddingTwoForTwo_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_PaddingTwoForTwo(RPan.Scintilla);
         }
         private void MnInsertCSS_PaddingFourForFour_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_PaddingFourForFour(RPan.Scintilla);
         }
         private void MnInsertCSS_PaddingTop_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_PaddingTop(RPan.Scintilla);
         }
 
         private void MnInsertCSS_PaddingLeft_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_PaddingLeft(RPan.Scintilla);
         }
 
         private void MnInsertCSS_PaddingBottom_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_PaddingBottom(RPan.Scintilla);
         }
 
         private void MnInsertCSS_Paddingright_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Paddingright(RPan.Scintilla);
         }
         private void MnInsertCSS_MarginOneForFour_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_MarginOneForFour(RPan.Scintilla);
         }
         private void MnInsertCSS_MarginTwoForTwo_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_MarginTwoForTwo(RPan.Scintilla);
         }
         private void MnInsertCSS_MarginFourForFour_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_MarginFourForFour(RPan.Scintilla);
         }
 
         private void MnInsertCSS_MarginTop_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_MarginTop(RPan.Scintilla);
         }
 
         private void MnInsertCSS_MarginLeft_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_MarginLeft(RPan.Scintilla);
         }
 
         private void MnInsertCSS_MarginBottom_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_MarginBottom(RPan.Scintilla);
         }
 
         private void MnInsertCSS_MarginRight_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_MarginRight(RPan.Scintilla);
         }
 
         private void MnInsertCSS_Links_NoneVisited_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Links_NoneVisited(RPan.Scintilla);
         }
         private void MnInsertCSS_Links_Visited_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Links_Visited(RPan.Scintilla);
         }
         private void MnInsertCSS_Links_Activate_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Links_Activate(RPan.Scintilla);
         }
         private void MnInsertCSS_Links_ThreeLinks_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Links_ThreeLinks(RPan.Scintilla);
         }
         private void MnInsertCSS_Links_ThreeLinksTogether_Click(object sender, System.EventArgs e)
         {
-
+            RegPanel RPan = this.getActicePanel();
+            if (RPan != null) Sci_Middleware.InsertCSS_Links_ThreeLinksTogether(RPan.Scintilla);
         }
 
         /// <summary>
@@ -1189,67 +1293,67 @@ namespace html {
 
         private void cSSToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            setLanguage("d");
+            setLanguage("css");
         }
 
         private void MnLanguage_D_Click(object sender, System.EventArgs e)
         {
-            setLanguage("html");
+            setLanguage("d");
         }
 
         private void MnLanguage_html_Click(object sender, System.EventArgs e)
         {
-            setLanguage("ini");
+            setLanguage("html");
         }
 
         private void MnLanguage_ini_Click(object sender, System.EventArgs e)
         {
-            setLanguage("lisp");
+            setLanguage("ini");
         }
 
         private void MnLanguage_lisp_Click(object sender, System.EventArgs e)
         {
-            setLanguage("pascal");
+            setLanguage("lisp");
         }
 
         private void MnLanguage_Pascal_Click(object sender, System.EventArgs e)
         {
-            setLanguage("perl");
+            setLanguage("pascal");
         }
 
         private void MnLanguage_perl_Click(object sender, System.EventArgs e)
         {
-            setLanguage("plaintext");
+            setLanguage("perl");
         }
 
         private void MnLanguage_plainText_Click(object sender, System.EventArgs e)
         {
-            setLanguage("python");
+            setLanguage("plaintext");
         }
 
         private void phpToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            setLanguage("sql");
+            setLanguage("php");
         }
 
         private void MnLanguage_python_Click(object sender, System.EventArgs e)
         {
-            setLanguage("vb");
+            setLanguage("python");
         }
 
         private void MnLanguage_SQL_Click(object sender, System.EventArgs e)
         {
-            setLanguage("xml");
+            setLanguage("sql");
         }
 
         private void MnLanguage_vb_Click(object sender, System.EventArgs e)
         {
-            setLanguage("css");
+            setLanguage("vb");
         }
 
         private void MnLanguage_xml_Click(object sender, System.EventArgs e)
         {
-            setLanguage("php");
+            setLanguage("xml");
         }
 
         /// <summary>

@@ -401,12 +401,12 @@ namespace html
         }
 
         /// <summary>
-        /// This handler forwards to FoldLevel on the active panel.
+        /// This handler forwards to InsertCSS_Farbe on the active panel.
         /// </summary>
         private void MnHTML_InsertCSS_Farbe_Click(object sender, EventArgs e)
         {
             RegPanel tmp = getActicePanel();
-            if (tmp != null) tmp.FoldLevel(); 
+            if (tmp != null) tmp.InsertCSS_Farbe(); 
         }
 
         private void MnHTML_Insert_CSS_Backgroundcolor_Click(object sender, EventArgs e)
@@ -589,12 +589,12 @@ namespace html
         }
 
         /// <summary>
-        /// This handler forwards to CSS_Lists_UL_Square on the active panel.
+        /// This handler forwards to CSS_Lists_UL_Disc on the active panel.
         /// </summary>
         private void MnHTML_CSS_Lists_UL_Disc_Click(object sender, EventArgs e)
         {
             RegPanel tmp = getActicePanel();
-            if (tmp != null) tmp.CSS_Lists_UL_Square();
+            if (tmp != null) tmp.CSS_Lists_UL_Disc();
         }
 
         private void MnHTML_CSS_Lists_OL_None_Click(object sender, EventArgs e)

@@ -157,7 +157,21 @@ namespace html {
 			save();
 		}
 		
-		public void Close(){}
+		/// <summary>
+		/// Closes the panel's tab; unsaved changes are asked for first, as when an editor window
+		/// closes, and the file goes back into the list of recent files.
+		/// </summary>
+		public void Close(){
+			if (isModify) {
+				DialogResult result = Basis.readYesNoCancel("Die Änderung speichern?\r\n" + sFilename, "Fenster schließen");
+				if (result == DialogResult.Cancel)
+					return;
+				if (result == DialogResult.Yes)
+					save();
+			}
+			SingVar.getInstance().saveFile(sFilename);
+			Parent.Parent.Controls.Remove(Parent);
+		}
 
 		public void setWhiteSpace(bool bWhitespace) {
 			if (bWhitespace)

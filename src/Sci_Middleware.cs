@@ -2426,6 +2426,16 @@ namespace html
 
       public static void InsertJavaScript_Popupwindow(Scintilla scintilla)
       {
+         StringBuilder builder = new StringBuilder();
+         builder.AppendLine("    <script type=\"text/javascript\">");
+         builder.AppendLine("       // <![CDATA[");
+         builder.AppendLine("      function showPopup( url ) {");
+         builder.AppendLine("        \"use strict;\"");
+         builder.AppendLine("         window.open(url, \"Popup\", \"width=400,height=300,resizable=yes\");");
+         builder.AppendLine("      }");
+         builder.AppendLine("      // ]]>");
+         builder.AppendLine("    </script>");
+         InsertZeile(scintilla, builder.ToString());
       }
 
       public static void InsertPHP_Range(Scintilla scintilla)

@@ -23,14 +23,18 @@ namespace html.Tests
 
         public static ToolStripMenuItem Item(Control form, params string[] path)
         {
-            ToolStripItemCollection items = Menu(form).Items;
-            ToolStripMenuItem item = null;
-            foreach (string text in path)
+            return Find(Menu(form).Items, path, 0);
+        }
+
+        // Several menus may share a text (the tabbed window has two "HTML5" menus).
+        private static ToolStripMenuItem Find(ToolStripItemCollection items, string[] path, int depth)
+        {
+            foreach (ToolStripMenuItem item in items.OfType<ToolStripMenuItem>().Where(i => i.Text.Replace("&", "") == path[depth]))
             {
-                item = items.OfType<ToolStripMenuItem>().First(i => i.Text.Replace("&", "") == text);
-                items = item.DropDownItems;
+                ToolStripMenuItem found = depth == path.Length - 1 ? item : Find(item.DropDownItems, path, depth + 1);
+                if (found != null) return found;
             }
-            return item;
+            return null;
         }
 
         /// <summary>
@@ -41,8 +45,8 @@ namespace html.Tests
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault();
-                if (dialog == null || !dialog.Visible) return;
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f != form && f.Visible);
+                if (dialog == null) return;
                 timer.Stop();
                 answer(dialog);
             };
@@ -59,6 +63,29 @@ namespace html.Tests
         public static void Press(Form form, string button)
         {
             Field<Button>(form, button).PerformClick();
+        }
+
+        /// <summary>
+        /// A tabbed window that opens the files as the MDI window hands them on through SingVar.
+        /// </summary>
+        public static RegParent1 TabbedWindow(params string[] files)
+        {
+            SingVar sv = SingVar.getInstance();
+            sv.files.Clear();
+            sv.files.AddRange(files);
+            RegParent1 form = new RegParent1();
+            form.Show();
+            return form;
+        }
+
+        public static TabControl Tabs(Control form)
+        {
+            return (TabControl)form.Controls.Find("tabControl1", true).Single();
+        }
+
+        public static RegPanel ActivePanel(Control form)
+        {
+            return (RegPanel)Tabs(form).SelectedTab.Controls[0];
         }
 
         public static string TempFile(string name, string text)

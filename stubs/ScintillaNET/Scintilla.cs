@@ -51,7 +51,11 @@ namespace ScintillaNET
             LineWrapping = new LineWrapping(this);
         }
 
+        // Raised by the real control only while its container lexer is chosen, which no code here
+        // does; so the stand-in never raises it.
+#pragma warning disable 0067
         public event EventHandler<StyleNeededEventArgs> StyleNeeded;
+#pragma warning restore 0067
 
         public new LineCollection Lines { get; private set; }
         public MarkerCollection Markers { get; private set; }

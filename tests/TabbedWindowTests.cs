@@ -1,0 +1,78 @@
+using System;
+using System.IO;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace html.Tests
+{
+    public class TabbedWindowTests
+    {
+        [Fact]
+        public void NotepadStartsWithTheActiveTabsFile()
+        {
+            string page = Ui.TempFile("n.xhtml", "x");
+            string log = Ui.TempFile("stub.log", null);
+            Environment.SetEnvironmentVariable("HTML_STUB_LOG", log);
+            RegParent1 form = Ui.TabbedWindow(page);
+            Ui.Item(form, "Datei", "Notepad").PerformClick();
+            for (int i = 0; i < 100 && !File.Exists(log); i++) Thread.Sleep(50);
+            form.Dispose();
+
+            Assert.Equal("notepad.exe started with: " + page, File.ReadAllText(log).Trim());
+        }
+
+        [Fact]
+        public void LanguageEntriesSetTheirOwnLanguage()
+        {
+            RegParent1 form = Ui.TabbedWindow(Ui.TempFile("l.xhtml", "x"));
+            string[,] entries = {
+                { "Assembly", "asm" }, { "C#", "cs" }, { "CSS", "css" }, { "D", "d" }, { "HTML", "html" },
+                { "INI", "ini" }, { "Lisp", "lisp" }, { "Pascal", "pascal" }, { "Perl", "perl" },
+                { "Plain Text", "plaintext" }, { "Php", "php" }, { "Python", "python" }, { "SQL", "sql" },
+                { "VBScript", "vb" }, { "XML", "xml" } };
+            for (int i = 0; i < entries.GetLength(0); i++)
+            {
+                Ui.Item(form, "Sprachen", entries[i, 0]).PerformClick();
+                Assert.Equal(entries[i, 1], Ui.ActivePanel(form).Scintilla.ConfigurationManager.Language);
+            }
+            form.Dispose();
+        }
+
+        [Fact]
+        public void SnippetEntriesInsertTheirOwnSnippetOnce()
+        {
+            RegParent1 form = Ui.TabbedWindow(Ui.TempFile("s.xhtml", ""));
+            ScintillaNET.Scintilla sci = Ui.ActivePanel(form).Scintilla;
+            string[][] entries = {
+                new[] { "PHP", "PHP-Abschnitt" }, new[] { "HTML5", "Auszeichnungen", "Wbr" },
+                new[] { "CSS", "Listen", "ul", "disc" }, new[] { "Basis CSS", "h2" } };
+            string[] snippets = { "<?php\r\n", "<wbr>\r\n", "  list-style-type: disc;\r\n", "h2{\r\n" };
+            for (int i = 0; i < entries.Length; i++)
+            {
+                sci.Text = "";
+                Ui.Item(form, entries[i]).PerformClick();
+                Assert.StartsWith(snippets[i], sci.Text);
+                Assert.Equal(-1, sci.Text.IndexOf(snippets[i], 1));
+            }
+            form.Dispose();
+        }
+
+        [Fact]
+        public void BeendenClosesTheTabUnlessTheSaveQuestionIsCancelled()
+        {
+            string page = Ui.TempFile("c.xhtml", "x");
+            RegParent1 form = Ui.TabbedWindow(page);
+            SingVar.getInstance().clearOldFiles();
+            Ui.ActivePanel(form).isModify = true;
+            Ui.Click<Form>(form, d => d.DialogResult = DialogResult.Cancel, "Datei", "Beenden");
+            Assert.Equal(1, Ui.Tabs(form).TabCount);
+
+            Ui.ActivePanel(form).isModify = false;
+            Ui.Item(form, "Datei", "Beenden").PerformClick();
+            Assert.Equal(0, Ui.Tabs(form).TabCount);
+            Assert.Equal(page, SingVar.getInstance().getOldfile(0));
+            form.Dispose();
+        }
+    }
+}

@@ -669,6 +669,7 @@ namespace html
             this.MnToolBar.Name = "MnToolBar";
             this.MnToolBar.Size = new System.Drawing.Size(175, 22);
             this.MnToolBar.Text = "&Symbolleiste";
+            this.MnToolBar.Click += new System.EventHandler(this.MnToolBar_Click);
             // 
             // MnStatusBar
             // 

@@ -572,6 +572,10 @@ namespace html
 
 
 		// Ansicht +Zoom
+		private void MnToolBar_Click(object sender, EventArgs e)
+		{
+			toolStrip1.Visible=MnToolBar.Checked;
+		}
 		private void MnWhitespace_Click(object sender, EventArgs e)
 		{
 			// Toggle handlers flip the menu check, store it in SingVar so that new tabs and later

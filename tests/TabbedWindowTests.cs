@@ -59,6 +59,18 @@ namespace html.Tests
         }
 
         [Fact]
+        public void SymbolleisteShowsAndHidesTheToolbar()
+        {
+            RegParent1 form = Ui.TabbedWindow();
+            Control toolbar = form.Controls.Find("toolStrip1", true)[0];
+            Ui.Item(form, "Ansicht", "Symbolleiste").PerformClick();
+            Assert.False(toolbar.Visible);
+            Ui.Item(form, "Ansicht", "Symbolleiste").PerformClick();
+            Assert.True(toolbar.Visible);
+            form.Dispose();
+        }
+
+        [Fact]
         public void BeendenClosesTheTabUnlessTheSaveQuestionIsCancelled()
         {
             string page = Ui.TempFile("c.xhtml", "x");

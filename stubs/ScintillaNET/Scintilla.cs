@@ -35,6 +35,7 @@ namespace ScintillaNET
             Font = new Font(FontFamily.GenericMonospace, 10);
             WordWrap = false;
             HideSelection = false;
+            DetectUrls = false;
             Lines = new LineCollection(this);
             Markers = new MarkerCollection(this);
             DropMarkers = new DropMarkers(this);

@@ -220,7 +220,11 @@ namespace ScintillaNET
             if (delta > 0)
                 for (int i = 0; i < delta; i++) info.Insert(line, new LineInfo());
             else
-                info.RemoveRange(Math.Min(line, info.Count - 1), Math.Min(-delta, info.Count - 1));
+                info.RemoveRange(line, Math.Min(-delta, info.Count - line));
+            // One entry a line, whatever the change was.
+            int lines = Count(text, '\n') + 1;
+            while (info.Count < lines) info.Add(new LineInfo());
+            info.RemoveRange(lines, info.Count - lines);
         }
 
         internal static int Count(string s, char c)

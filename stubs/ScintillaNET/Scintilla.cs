@@ -276,7 +276,7 @@ namespace ScintillaNET
         }
 
         public int Start { get; private set; }
-        public int End { get; private set; }
+        internal int End { get; private set; }
 
         public string Text
         {

@@ -32,19 +32,24 @@ namespace ScintillaNET
         {
             get
             {
-                string text = scintilla.GetText(0, int.MaxValue);
-                int start = 0;
-                for (int i = 0; i < number; i++)
-                    start = text.IndexOf('\n', start) + 1;
-                int end = text.IndexOf('\n', start);
-                return new Line(scintilla, number, start, end < 0 ? text.Length : end + 1);
+                foreach (Line line in this)
+                    if (line.Number == number) return line;
+                return null;
             }
         }
 
+        // Walks one copy of the text, so that going through all lines reads it once.
         public IEnumerator<Line> GetEnumerator()
         {
+            string text = scintilla.GetText(0, int.MaxValue);
+            int start = 0;
             for (int i = 0; i < Count; i++)
-                yield return this[i];
+            {
+                int end = text.IndexOf('\n', start);
+                end = end < 0 ? text.Length : end + 1;
+                yield return new Line(scintilla, i, start, text.Substring(start, end - start));
+                start = end;
+            }
         }
 
         IEnumerator IEnumerable.GetEnumerator()
@@ -57,24 +62,29 @@ namespace ScintillaNET
     {
         private readonly Scintilla scintilla;
         private readonly int number;
-        private readonly int end;
+        private readonly string text;
 
-        internal Line(Scintilla scintilla, int number, int start, int end)
+        internal Line(Scintilla scintilla, int number, int start, string text)
         {
             this.scintilla = scintilla;
             this.number = number;
             StartPosition = start;
-            this.end = end;
+            this.text = text;
+        }
+
+        internal int Number
+        {
+            get { return number; }
         }
 
         public int StartPosition { get; private set; }
 
         /// <summary>
-        /// The line with its own line end.
+        /// The line with its own line end, as it stood when the line was taken.
         /// </summary>
         public string Text
         {
-            get { return scintilla.GetText(StartPosition, end).Replace("\n", scintilla.Eol); }
+            get { return text.Replace("\n", scintilla.Eol); }
         }
 
         internal LineInfo Info

@@ -170,7 +170,13 @@ namespace html {
 					save();
 			}
 			SingVar.getInstance().saveFile(sFilename);
-			Parent.Parent.Controls.Remove(Parent);
+			// As RegParent1's toolbar button does: nothing is selected while the tab goes, then the
+			// tab that took its place is.
+			TabControl tabs = (TabControl)Parent.Parent;
+			int iNr = tabs.TabPages.IndexOf((TabPage)Parent);
+			tabs.SelectedIndex = -1;
+			tabs.TabPages.RemoveAt(iNr);
+			tabs.SelectedIndex = Math.Min(iNr, tabs.TabCount-1);
 		}
 
 		public void setWhiteSpace(bool bWhitespace) {

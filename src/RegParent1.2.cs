@@ -672,8 +672,12 @@ namespace html
 			if (tabControl1.TabPages.Count<=0) return;
 			Int32 iNr=tabControl1.SelectedIndex;
 			if (iNr<0) return;
-			// The selected tab is removed directly; no save prompt is shown here.
+			// The selected tab is removed directly; no save prompt is shown here. Nothing is selected
+			// while it goes (Mono's TabControl would read the removed page as the focus leaves it,
+			// and show no page in its place), then the tab that took its place is.
+			tabControl1.SelectedIndex=-1;
 			tabControl1.TabPages.RemoveAt(iNr);
+			tabControl1.SelectedIndex=Math.Min(iNr, tabControl1.TabCount-1);
 		}
 
 		private void RegParent1_FormClosing(object sender, FormClosingEventArgs e)
@@ -702,9 +706,9 @@ namespace html
 			}
 			// e.Cancel stays true once any prompt was cancelled, but the loop still asks about
 			// every remaining modified panel and saves those answered Yes.
-			if (!e.Cancel) return;
+			if (e.Cancel) return;
 
-			// wieder zurück, nicht geschlossen
+			// geschlossen: nicht noch einmal fragen
 			foreach (TabPage tp in tabControl1.TabPages)
 			{
 				regPanel=(RegPanel) tp.GetNextControl(tp, true);

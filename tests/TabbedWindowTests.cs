@@ -86,5 +86,45 @@ namespace html.Tests
             Assert.Equal(page, SingVar.getInstance().getOldfile(0));
             form.Dispose();
         }
+
+        [Fact]
+        public void ClosingTabsWithTheFocusInTheEditorShowsTheNextTabAndItsMenus()
+        {
+            RegParent1 form = Ui.TabbedWindow(Ui.TempFile("a.xhtml", "a"), Ui.TempFile("b.xhtml", "b"), Ui.TempFile("c.css", "c"));
+            TabControl tabs = Ui.Tabs(form);
+            ToolStripItem cssMenu = Ui.Item(form, "Basis CSS");
+            ToolStripItem closeButton = ((ToolStrip)form.Controls.Find("toolStrip1", true)[0]).Items["BnCloseRegister"];
+            tabs.SelectedIndex = 1;
+            Ui.ActivePanel(form).Scintilla.Focus();
+            closeButton.PerformClick();
+            Assert.Equal("c.css", tabs.SelectedTab.Text);
+            Assert.True(tabs.SelectedTab.Visible);
+            Assert.True(cssMenu.Visible);
+
+            tabs.SelectedIndex = 0;
+            Ui.ActivePanel(form).Scintilla.Focus();
+            Ui.Item(form, "Datei", "Beenden").PerformClick();
+            Assert.Equal("c.css", tabs.SelectedTab.Text);
+            Assert.True(tabs.SelectedTab.Visible);
+
+            Ui.ActivePanel(form).Scintilla.Focus();
+            closeButton.PerformClick();
+            Assert.Equal(0, tabs.TabCount);
+            Assert.False(cssMenu.Visible);
+            form.Dispose();
+        }
+
+        [Fact]
+        public void CancelledWindowCloseAsksAgainOnTheNextClose()
+        {
+            RegParent1 form = Ui.TabbedWindow(Ui.TempFile("w.xhtml", "x"));
+            Ui.ActivePanel(form).isModify = true;
+            int questions = 0;
+            Ui.Answer<Form>(form, d => { questions++; d.DialogResult = DialogResult.Cancel; }, form.Close);
+            Assert.False(form.IsDisposed);
+            Ui.Answer<Form>(form, d => { questions++; d.DialogResult = DialogResult.No; }, form.Close);
+            Assert.Equal(2, questions);
+            Assert.True(form.IsDisposed);
+        }
     }
 }

@@ -42,6 +42,14 @@ namespace html.Tests
         /// </summary>
         public static void Click<T>(Control form, Action<T> answer, params string[] path) where T : Form
         {
+            Answer(form, answer, () => Item(form, path).PerformClick());
+        }
+
+        /// <summary>
+        /// Does act; while its dialog of type T is open, answer fills and closes it.
+        /// </summary>
+        public static void Answer<T>(Control form, Action<T> answer, Action act) where T : Form
+        {
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
@@ -51,7 +59,7 @@ namespace html.Tests
                 answer(dialog);
             };
             timer.Start();
-            Item(form, path).PerformClick();
+            act();
             timer.Stop();
         }
 

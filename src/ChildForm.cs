@@ -230,6 +230,7 @@ namespace html
         public void saveAs(string sFilename)
         {
             this.sFilename = sFilename;
+            this.Text = sFilename;
             save();
         }
 

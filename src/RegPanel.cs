@@ -145,15 +145,14 @@ namespace html {
 			// its star.
 			scintilla.Modified = false;
 			// Parent is the control that shows this panel as a tab, so the title is set on it, not
-			// on this panel. sFileShort was taken from the name passed to the constructor; saveAs
-			// does not refresh it, so after saving under a new name the tab still shows the old
-			// short name.
+			// on this panel. sFileShort is the short form of the file name, which saveAs renews.
 			Parent.Text = sFileShort;
 		}
 		
 		public void saveAs(string sFilename)
 		{
 			this.sFilename = sFilename;
+			sFileShort = Basis.getFilename(sFilename);
 			save();
 		}
 		

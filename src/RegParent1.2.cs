@@ -283,13 +283,13 @@ namespace html
 				String sfname1=Basis.changeFilenameExt(sFilename, "css");
 
 				Boolean bFound1=false;
-				foreach (Form mdiChild in this.MdiChildren)
+				foreach (TabPage tp in tabControl1.TabPages)
 				{
-					String s1=((ChildForm)mdiChild).Filename;
+					gf=(RegPanel) tp.GetNextControl(tp, true);
 
-					if (sfname1.Equals(((ChildForm)mdiChild).Filename, StringComparison.OrdinalIgnoreCase))
+					if (sfname1.Equals(gf.Filename, StringComparison.OrdinalIgnoreCase))
 					{
-						mdiChild.Activate();
+						tabControl1.SelectedTab=tp;
 						bFound1=true;
 						break;
 					}
@@ -725,6 +725,7 @@ namespace html
 			sv.RegLeft=this.Left;
 			sv.RegWidth=this.Width;
 			sv.RegHeight=this.Height;
+			sv.saveOldFiles2Registry();
 		}
 		private void MnMDI_Fensterstarten_Click(object sender, EventArgs e)
 		{

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -125,6 +126,40 @@ namespace html.Tests
             Ui.Answer<Form>(form, d => { questions++; d.DialogResult = DialogResult.No; }, form.Close);
             Assert.Equal(2, questions);
             Assert.True(form.IsDisposed);
+        }
+
+        [Fact]
+        public void RecentStylesheetAndThenItsPageOpenInOneTabEach()
+        {
+            string css = Ui.TempFile("o.css", "x");
+            string page = Path.ChangeExtension(css, "xhtml");
+            File.WriteAllText(page, "x");
+            RegParent1 form = Ui.TabbedWindow();
+            SingVar sv = SingVar.getInstance();
+            sv.clearOldFiles();
+            sv.saveFile(page);
+            sv.saveFile(css);
+            Ui.Item(form, "Datei").PerformClick();
+            Ui.Item(form, "Datei", "1 " + css).PerformClick();
+            Ui.Item(form, "Datei").PerformClick();
+            Ui.Item(form, "Datei", "1 " + page).PerformClick();
+
+            TabControl tabs = Ui.Tabs(form);
+            Assert.Equal(new[] { "o.css", "o.xhtml" }, tabs.TabPages.Cast<TabPage>().Select(t => t.Text));
+            Assert.Equal("o.css", tabs.SelectedTab.Text);
+            form.Dispose();
+        }
+
+        [Fact]
+        public void ClearedFileListStaysClearedAfterTheWindowCloses()
+        {
+            RegParent1 form = Ui.TabbedWindow();
+            SingVar sv = SingVar.getInstance();
+            sv.saveFile(Ui.TempFile("r.xhtml", "x"));
+            sv.saveOldFiles2Registry();
+            Ui.Item(form, "Extras", "Dateiliste löschen").PerformClick();
+            form.Close();
+            Assert.Equal(0, Basis.ReadRegInt(SingVar.C_REG_ADR + "\\Files", "COUNT_FILES"));
         }
     }
 }

@@ -417,7 +417,7 @@ namespace html
       public static void InsertCSS_UL(Scintilla scintilla)
       {
          StringBuilder builder = new StringBuilder();
-         builder.AppendLine("ol{");
+         builder.AppendLine("ul{");
          builder.AppendLine("  list-style-type:square;");
          builder.AppendLine("}");
          InsertZeile(scintilla, builder.ToString());
@@ -1421,17 +1421,17 @@ namespace html
          // tag.
          if (bCellSpace_Padding)
             sTable += " cellspacing=\"20\" cellpadding=\"20%\" ";
-         // iCellFrame selects one extra keyword for the table tag. Only the values 1 to 7 add
-         // something; 0 or any other value leaves the tag without one.
+         // iCellFrame selects the value of the table's frame attribute. Only the values 1 to 7 add
+         // one; 0 or any other value leaves the tag without it.
          switch (iCellFrame)
          {
-            case 1: sTable += "above "; break;
-            case 2: sTable += "below "; break;
-            case 3: sTable += "vsided "; break;
-            case 4: sTable += "lhs "; break;
-            case 5: sTable += "rhs "; break;
-            case 6: sTable += "box "; break;
-            case 7: sTable += "border "; break;
+            case 1: sTable += "frame=\"above\" "; break;
+            case 2: sTable += "frame=\"below\" "; break;
+            case 3: sTable += "frame=\"vsided\" "; break;
+            case 4: sTable += "frame=\"lhs\" "; break;
+            case 5: sTable += "frame=\"rhs\" "; break;
+            case 6: sTable += "frame=\"box\" "; break;
+            case 7: sTable += "frame=\"border\" "; break;
          }
          // The tag is closed only after all optional parts have been appended to sTable.
          builder.AppendLine(sTable + ">");
@@ -1694,13 +1694,8 @@ namespace html
          InsertText(scintilla, "&#171;");
       }
 
-      /// <summary>
-      /// The character code is inserted at the caret first. After that the block is inserted at the
-      /// start of the line, so in the text the block comes before the character.
-      /// </summary>
       public static void InsertHTML_CSSReferenzExtern(Scintilla scintilla)
       {
-         InsertText(scintilla, "&#171;");
          StringBuilder builder = new StringBuilder();
          builder.AppendLine("  <!--  Muss in den Header-Abschnitt -->");
          builder.AppendLine("<link rel=\"stylesheet\" type=\"text/css\"  ");
@@ -1711,7 +1706,6 @@ namespace html
 
       public static void InsertHTML_CSSReferenzLocal(Scintilla scintilla)
       {
-         InsertText(scintilla, "&#171;");
          StringBuilder builder = new StringBuilder();
          builder.AppendLine("  <!--  Muss in den Header-Abschnitt -->  ");
          builder.AppendLine("  <style type=\"text/css\"  id=\"internalStyle\" >  ");
@@ -2451,10 +2445,8 @@ namespace html
       public static void PHP_InsertPHP_isset(Scintilla scintilla)
       {
          StringBuilder builder = new StringBuilder();
-         // Inside a C# string, '' stays two single quotes, so the PHP text contains them exactly
-         // as written.
-         builder.AppendLine("if ( isset($_GET[''vorname'']) ){\t\t //\tIst gesetzt?");
-         builder.AppendLine("  $vorname = $_GET[''vorname''];");
+         builder.AppendLine("if ( isset($_GET['vorname']) ){\t\t //\tIst gesetzt?");
+         builder.AppendLine("  $vorname = $_GET['vorname'];");
          builder.AppendLine("}");
          InsertZeile(scintilla, builder.ToString());
       }

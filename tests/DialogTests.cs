@@ -50,7 +50,7 @@ namespace html.Tests
 
             string table = Ui.ActivePanel(form).Scintilla.Text;
             form.Dispose();
-            Assert.Contains("  <table box >", table);
+            Assert.Contains("  <table frame=\"box\" >", table);
             Assert.Equal(3, table.Split(new[] { "<col width=\"80\"/>" }, 0).Length - 1);
             Assert.Contains("<thead>", table);
             Assert.Contains("<tbody>", table);

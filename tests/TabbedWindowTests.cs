@@ -161,5 +161,20 @@ namespace html.Tests
             form.Close();
             Assert.Equal(0, Basis.ReadRegInt(SingVar.C_REG_ADR + "\\Files", "COUNT_FILES"));
         }
+
+        [Fact]
+        public void ErsetzenReplacesTheNextMatchOnly()
+        {
+            RegParent1 form = Ui.TabbedWindow(Ui.TempFile("e.xhtml", "ab ab"));
+            Ui.Click<Form>(form, d =>
+            {
+                TextBox[] fields = d.Controls.OfType<TextBox>().ToArray();
+                fields[0].Text = "ab";
+                fields[1].Text = "x";
+                d.Controls.OfType<Button>().Single(b => b.Text == "Ersetzen").PerformClick();
+            }, "Bearbeiten", "Ersetzen");
+            Assert.Equal("x ab", Ui.ActivePanel(form).Scintilla.Text);
+            form.Dispose();
+        }
     }
 }

@@ -85,31 +85,41 @@ namespace ScintillaNET
             dlg[0] = find;
             if (dlg.ShowDialog(scintilla) != DialogResult.OK || dlg[0] == "") return;
             find = dlg[0];
-            string text = scintilla.GetText(0, int.MaxValue);
+            if (!SelectNext(scintilla.GetText(0, int.MaxValue)))
+                MessageBox.Show("\"" + find + "\" wurde nicht gefunden.", "Suchen");
+        }
+
+        private bool SelectNext(string text)
+        {
             int pos = text.IndexOf(find, Math.Min(scintilla.SelectionEnd, text.Length), StringComparison.Ordinal);
             if (pos < 0) pos = text.IndexOf(find, StringComparison.Ordinal);
-            if (pos < 0)
-            {
-                MessageBox.Show("\"" + find + "\" wurde nicht gefunden.", "Suchen");
-                return;
-            }
+            if (pos < 0) return false;
             scintilla.JumpTo(pos);
             scintilla.Select(pos, find.Length);
+            return true;
         }
 
         /// <summary>
-        /// Replaces every match.
+        /// "Ersetzen" replaces the next match as Suchen finds it, and leaves the new text
+        /// selected; "Alle" replaces every match.
         /// </summary>
         public void ShowReplace()
         {
             AskForm dlg = new AskForm("Ersetzen", new string[] { "Suchen nach:", "Ersetzen durch:" }, null);
+            ((Button)dlg.AcceptButton).Text = "Alle";
+            dlg.Controls.Add(new Button { Text = "Ersetzen", DialogResult = DialogResult.Yes, Location = new Point(25, dlg.ClientSize.Height - 35) });
             dlg[0] = find;
             dlg[1] = replace;
-            if (dlg.ShowDialog(scintilla) != DialogResult.OK || dlg[0] == "") return;
+            DialogResult answer = dlg.ShowDialog(scintilla);
+            if (answer == DialogResult.Cancel || dlg[0] == "") return;
             find = dlg[0];
             replace = dlg[1];
             string text = scintilla.GetText(0, int.MaxValue);
-            if (text.Contains(find))
+            if (answer == DialogResult.Yes)
+            {
+                if (SelectNext(text)) scintilla.ReplaceSelection(replace.Replace("\r\n", "\n"));
+            }
+            else if (text.Contains(find))
                 scintilla.SetTextByCommand(text.Replace(find, replace.Replace("\r\n", "\n")));
         }
     }

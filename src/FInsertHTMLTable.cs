@@ -5,7 +5,7 @@ namespace html
 {
     /// <summary>
     /// The choices for a new table: rows, columns, header row and column, thead, tfoot, tbody,
-    /// cell spacing, colgroup and the frame (0 to 7: none, above, below, vsided, lhs, rhs, box,
+    /// cell spacing, colgroup and the frame (0 to 7: none, above, below, vsides, lhs, rhs, box,
     /// border). Retcode is true on OK.
     /// </summary>
     public class FInsertHTMLTable : Form
@@ -165,7 +165,7 @@ namespace html
             // 
             this.cbFrame.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbFrame.Items.AddRange(new object[] {
-            "kein", "above", "below", "vsided", "lhs", "rhs", "box", "border"});
+            "kein", "above", "below", "vsides", "lhs", "rhs", "box", "border"});
             this.cbFrame.Location = new System.Drawing.Point(110, 264);
             this.cbFrame.Name = "cbFrame";
             this.cbFrame.Size = new System.Drawing.Size(120, 24);

@@ -1427,7 +1427,7 @@ namespace html
          {
             case 1: sTable += "frame=\"above\" "; break;
             case 2: sTable += "frame=\"below\" "; break;
-            case 3: sTable += "frame=\"vsided\" "; break;
+            case 3: sTable += "frame=\"vsides\" "; break;
             case 4: sTable += "frame=\"lhs\" "; break;
             case 5: sTable += "frame=\"rhs\" "; break;
             case 6: sTable += "frame=\"box\" "; break;

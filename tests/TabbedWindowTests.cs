@@ -163,17 +163,20 @@ namespace html.Tests
         }
 
         [Fact]
-        public void ErsetzenReplacesTheNextMatchOnly()
+        public void ErsetzenReplacesTheFoundMatchThenTheNextOneOnly()
         {
-            RegParent1 form = Ui.TabbedWindow(Ui.TempFile("e.xhtml", "ab ab"));
-            Ui.Click<Form>(form, d =>
-            {
-                TextBox[] fields = d.Controls.OfType<TextBox>().ToArray();
-                fields[0].Text = "ab";
-                fields[1].Text = "x";
-                d.Controls.OfType<Button>().Single(b => b.Text == "Ersetzen").PerformClick();
-            }, "Bearbeiten", "Ersetzen");
-            Assert.Equal("x ab", Ui.ActivePanel(form).Scintilla.Text);
+            RegParent1 form = Ui.TabbedWindow(Ui.TempFile("e.xhtml", "ab ab ab"));
+            for (int i = 0; i < 2; i++)
+                Ui.Click<Form>(form, d => { d.Controls.OfType<TextBox>().Single().Text = "ab"; ((Button)d.AcceptButton).PerformClick(); }, "Bearbeiten", "Suchen");
+            for (int i = 0; i < 2; i++)
+                Ui.Click<Form>(form, d =>
+                {
+                    TextBox[] fields = d.Controls.OfType<TextBox>().ToArray();
+                    fields[0].Text = "ab";
+                    fields[1].Text = "x";
+                    d.Controls.OfType<Button>().Single(b => b.Text == "Ersetzen").PerformClick();
+                }, "Bearbeiten", "Ersetzen");
+            Assert.Equal("ab x x", Ui.ActivePanel(form).Scintilla.Text);
             form.Dispose();
         }
     }

@@ -100,8 +100,8 @@ namespace ScintillaNET
         }
 
         /// <summary>
-        /// "Ersetzen" replaces the next match as Suchen finds it, and leaves the new text
-        /// selected; "Alle" replaces every match.
+        /// "Ersetzen" replaces the selected match, else the next one as Suchen finds it, and
+        /// leaves the new text selected; "Alle" replaces every match.
         /// </summary>
         public void ShowReplace()
         {
@@ -117,7 +117,7 @@ namespace ScintillaNET
             string text = scintilla.GetText(0, int.MaxValue);
             if (answer == DialogResult.Yes)
             {
-                if (SelectNext(text)) scintilla.ReplaceSelection(replace.Replace("\r\n", "\n"));
+                if (scintilla.SelectedText == find || SelectNext(text)) scintilla.ReplaceSelection(replace.Replace("\r\n", "\n"));
             }
             else if (text.Contains(find))
                 scintilla.SetTextByCommand(text.Replace(find, replace.Replace("\r\n", "\n")));

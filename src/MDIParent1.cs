@@ -988,10 +988,11 @@ namespace html
             // ********* letzte Einstellung speichern
             SingVar s = SingVar.getInstance();
             s.MDISetting = true;
-            s.MDITop = this.Top;
-            s.MDILeft = this.Left;
-            s.MDIWidth = this.Width;
-            s.MDIHeight = this.Height;
+            System.Drawing.Rectangle b = (this.WindowState == FormWindowState.Normal) ? this.Bounds : this.RestoreBounds;
+            s.MDITop = b.Top;
+            s.MDILeft = b.Left;
+            s.MDIWidth = b.Width;
+            s.MDIHeight = b.Height;
 		}
 		#endregion
 		#region Method: MnRegisterfensterStarten_Click

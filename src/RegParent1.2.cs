@@ -721,10 +721,11 @@ namespace html
 			// RegSetting tells RegParent1_Load that a stored window position exists and should be
 			// restored.
 			sv.RegSetting=true;
-			sv.RegTop=this.Top;
-			sv.RegLeft=this.Left;
-			sv.RegWidth=this.Width;
-			sv.RegHeight=this.Height;
+			System.Drawing.Rectangle b=(this.WindowState==FormWindowState.Normal) ? this.Bounds : this.RestoreBounds;
+			sv.RegTop=b.Top;
+			sv.RegLeft=b.Left;
+			sv.RegWidth=b.Width;
+			sv.RegHeight=b.Height;
 			sv.saveOldFiles2Registry();
 		}
 		private void MnMDI_Fensterstarten_Click(object sender, EventArgs e)

@@ -11,7 +11,7 @@ namespace html
         /// <summary>
         /// Fügt die CSS- und HTML5-Menüs ins Menü ein und richtet ihre Einträge ein
         /// </summary>
-        private void setMenues2()
+        private void createCSSMenues()
         {
             // Each menu is inserted at index 3 and pushes the previously inserted ones to the
             // right, so the calls run in reverse. The final order is CSS, Images, Colors, Fonts,
@@ -63,8 +63,8 @@ namespace html
             // column.
             this.MnInsertCSS_Body.Size = new System.Drawing.Size(265, 22);
             this.MnInsertCSS_Body.Text = "Grundgerüst";
-            // Handlers are attached with +=. If setMenues2 runs more than once, every click fires
-            // the handler once per run, so this method must run only once per form.
+            // Handlers are attached with +=. If createCSSMenues runs more than once, every click
+            // fires the handler once per run, so this method must run only once per form.
             this.MnInsertCSS_Body.Click += new System.EventHandler(this.MnInsertCSS_Body_Click);
             //MnInsertCSS_xx
             this.MnInsertCSS_xx.Name = "MnInsertCSSPur";

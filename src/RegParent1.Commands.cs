@@ -21,8 +21,8 @@ namespace html
 				OpenFile(s);
 			}
 
-			setMenues1();
-			setMenues2();
+			createHTMLMenues();
+			createCSSMenues();
 			setHTMLMenues(false);
 			setCSSMenues(false);
 

@@ -9,8 +9,8 @@ namespace html
     public partial class RegParent1 : Form
     {
 
-        #region      setMenues
-        void setMenues1()
+        #region      createHTMLMenues
+        void createHTMLMenues()
         {
             // Each menu is inserted at index 3, so the later insert pushes the earlier one right.
             // Read bottom-up, this gives the order HTML, Fonts, CSS, Forms, JavaScript, PHP, HTML5

@@ -84,7 +84,7 @@ namespace html
 
 					tb=Basis.getFilename(sDateiname);
 					tp=new TabPage(tb);
-					cf=new RegPanel(sDateiname, 1);
+					cf=new RegPanel(sDateiname, MenueTyp_HTML);
 					// tabnr only ever increases, so control names stay unique even after tabs are
 					// closed.
 					tabnr++;
@@ -106,7 +106,7 @@ namespace html
 
 					tb=Basis.getFilename(sDateiname1);
 					tp=new TabPage(tb);
-					cf=new RegPanel(sDateiname1, 2);
+					cf=new RegPanel(sDateiname1, MenueTyp_CSS);
 					tabnr++;
 					cf.Name="panel"+tabnr.ToString();
 					tp.Controls.Add(cf);
@@ -127,7 +127,7 @@ namespace html
 
 					tb=Basis.getFilename(sDateiname);
 					tp=new TabPage(tb);
-					cf=new RegPanel(sDateiname, 1);
+					cf=new RegPanel(sDateiname, MenueTyp_HTML);
 					tabnr++;
 					cf.Name="panel"+tabnr.ToString();
 					tp.Controls.Add(cf);
@@ -146,7 +146,7 @@ namespace html
 				case 3: // CSS
 					tb=Basis.getFilename(sDateiname);
 					tp=new TabPage(tb);
-					cf=new RegPanel(sDateiname, 2);
+					cf=new RegPanel(sDateiname, MenueTyp_CSS);
 					tabnr++;
 					cf.Name="panel"+tabnr.ToString();
 					tp.Controls.Add(cf);
@@ -316,8 +316,8 @@ namespace html
 			// The second RegPanel argument chooses the mode: 2 for .css files and 1 for everything
 			// else, matching the values used in MnNew_Click.
 			if (Basis.getFilenameExt(sFilename).Equals("css"))
-				gf=new RegPanel(sFilename, 2);
-			else gf=new RegPanel(sFilename, 1);
+				gf=new RegPanel(sFilename, MenueTyp_CSS);
+			else gf=new RegPanel(sFilename, MenueTyp_HTML);
 
 			tabnr++;
 			gf.Name="panel"+tabnr.ToString();

@@ -4,7 +4,7 @@ namespace html
 {
     partial class RegParent1
     {
-        private int MenueTyp = 0;
+        private int MenueTyp = MenueTyp_NONE;
 
         private ToolStripMenuItem MainHTML = new ToolStripMenuItem();
         private ToolStripMenuItem MnHTML_InsertHTMLBasic = new ToolStripMenuItem();

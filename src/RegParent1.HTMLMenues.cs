@@ -2433,12 +2433,12 @@ namespace html
 
             // Each snippet menu gets the same merge setting of 1. This goes together with the
             // shared MergeIndex 3 to control how they join another menu strip.
-            setMergeAction(this.MainHTML, 1);           
-            setMergeAction(this.MainFonts, 1);
-            setMergeAction(this.MainCSS, 1);
-            setMergeAction(this.MainForms, 1);
-            setMergeAction(this.MainJavaScript, 1);
-            setMergeAction(this.MainPHP, 1);
+            setMergeAction(this.MainHTML, MenueTyp_HTML);           
+            setMergeAction(this.MainFonts, MenueTyp_HTML);
+            setMergeAction(this.MainCSS, MenueTyp_HTML);
+            setMergeAction(this.MainForms, MenueTyp_HTML);
+            setMergeAction(this.MainJavaScript, MenueTyp_HTML);
+            setMergeAction(this.MainPHP, MenueTyp_HTML);
 
             // 8x16 is the font size the pixel sizes above were designed for. With Font scaling,
             // the sizes grow in proportion to a larger system font.

@@ -1168,31 +1168,31 @@ namespace html {
             {
                 // The current state is checked before anything is hidden, so a switch between tabs
                 // of the same kind leaves the menus alone.
-                if (MenueTyp == 2) setCSSMenues(false);
-                if (MenueTyp == 1) setHTMLMenues(false);
-                MenueTyp = 0;
+                if (MenueTyp == MenueTyp_CSS) setCSSMenues(false);
+                if (MenueTyp == MenueTyp_HTML) setHTMLMenues(false);
+                MenueTyp = MenueTyp_NONE;
                 return;
             }
 
             // For an HTML panel, the CSS set is hidden before the HTML set is shown. Without that
             // step both sets could be visible at once.
-            if (RPan.MenueTyp == 1)
+            if (RPan.MenueTyp == MenueTyp_HTML)
             {
-                if (MenueTyp == 2) setCSSMenues(false);
+                if (MenueTyp == MenueTyp_CSS) setCSSMenues(false);
                 setHTMLMenues(true);
                 // The form state is updated only after the menus change, so the next selection
                 // compares against what is really on screen.
-                MenueTyp = 1;
+                MenueTyp = MenueTyp_HTML;
             }
 
 
             // This mirrors the HTML branch. A panel whose MenueTyp is neither 1 nor 2 changes
             // nothing, and the previous menus and form state stay as they were.
-            if (RPan.MenueTyp == 2)
+            if (RPan.MenueTyp == MenueTyp_CSS)
             {
-                if (MenueTyp == 1) setHTMLMenues(false);
+                if (MenueTyp == MenueTyp_HTML) setHTMLMenues(false);
                 setCSSMenues(true);
-                MenueTyp = 2;
+                MenueTyp = MenueTyp_CSS;
             }
         }
         /// <summary>

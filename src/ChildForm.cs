@@ -214,6 +214,12 @@ namespace html
                 else
                 {
                     sText = sText.Substring(0, index) + sNewChar + sText.Substring(index + 1);
+                    // An entity before the alert moves the alert and its ")" on by its extra length.
+                    if (index < iAlert)
+                    {
+                        iAlert += sNewChar.Length - 1;
+                        if (iEnd >= 0) iEnd += sNewChar.Length - 1;
+                    }
                     // Continues the search after the inserted entity; the entity contains no
                     // umlaut, so it cannot match again.
                     start = index + 1;
@@ -257,6 +263,17 @@ namespace html
                 }
                 if (result == DialogResult.Yes)
                 {
+                    // An untitled window asks for its path first; cancelling that keeps it open.
+                    if (sFilename == SingVar.C_NONAME)
+                    {
+                        SaveFileDialog saveFileDialog1 = new SaveFileDialog();
+                        if (saveFileDialog1.ShowDialog(this) != DialogResult.OK)
+                        {
+                            e.Cancel = true;
+                            return;
+                        }
+                        sFilename = saveFileDialog1.FileName;
+                    }
                     save();
                     e.Cancel = false;
                     return;
@@ -475,21 +492,21 @@ namespace html
 
         public void FoldLevel()
         {
-            // FoldLevel sets FoldExpanded to true and UnfoldLevel sets it to false; FoldAll and
+            // FoldLevel sets FoldExpanded to false and UnfoldLevel sets it to true; FoldAll and
             // UnfoldAll do the same for every line.
-            scintilla.Lines.Current.FoldExpanded = true;
+            scintilla.Lines.Current.FoldExpanded = false;
         }
 
         public void UnfoldLevel()
         {
-            scintilla.Lines.Current.FoldExpanded = false;
+            scintilla.Lines.Current.FoldExpanded = true;
         }
 
         public void FoldAll()
         {
             foreach (Line line in scintilla.Lines)
             {
-                line.FoldExpanded = true;
+                line.FoldExpanded = false;
             }
         }
 
@@ -497,7 +514,7 @@ namespace html
         {
             foreach (Line line in scintilla.Lines)
             {
-                line.FoldExpanded = false;
+                line.FoldExpanded = true;
             }
         }
 

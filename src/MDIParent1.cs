@@ -955,7 +955,10 @@ namespace html
                     {
                         if (antwort == DialogResult.Yes)
                         {
-                            childForm.save();
+                            // An untitled window has asked for its path on its own close before
+                            // this; still without one, it stays open.
+                            if (childForm.Filename.Equals(SingVar.C_NONAME)) e.Cancel = true;
+                            else childForm.save();
                         }
                     }
                 }

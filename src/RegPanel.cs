@@ -346,14 +346,13 @@ namespace html {
 		
 		public void FoldLevel()
 		{
-			// This sets FoldExpanded to true even though the method name says fold; UnfoldLevel,
-			// UnfoldAll and FoldAll pair with the opposite values in the same way.
-			scintilla.Lines.Current.FoldExpanded = true;
+			// A folded line is one whose FoldExpanded is false; UnfoldLevel sets it back to true.
+			scintilla.Lines.Current.FoldExpanded = false;
 		}
 		
 		public void UnfoldLevel()
 		{
-			scintilla.Lines.Current.FoldExpanded = false;
+			scintilla.Lines.Current.FoldExpanded = true;
 		}		
 		
 		public void FoldAll()
@@ -361,14 +360,14 @@ namespace html {
 			// Walks every line, including lines that are not fold headers, so the cost grows with
 			// the document length.
 			foreach (Line lineData in scintilla.Lines){
-				lineData.FoldExpanded = true;
+				lineData.FoldExpanded = false;
 			}
 		}
 		
 		public void UnfoldAll()
 		{
 			foreach (Line lineData in scintilla.Lines){
-				lineData.FoldExpanded = false;
+				lineData.FoldExpanded = true;
 			}
 		}
 

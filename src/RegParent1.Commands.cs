@@ -309,7 +309,8 @@ namespace html
 			RegPanel gf;
 
 			String tb=Basis.getFilename(sFilename);
-			String attr=File.GetAttributes(sFilename).ToString();
+			// A file that is gone opens as an empty document, as RegPanel does with it.
+			String attr=File.Exists(sFilename) ? File.GetAttributes(sFilename).ToString() : "";
 
 			tp=new TabPage(tb);
 

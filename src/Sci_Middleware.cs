@@ -308,25 +308,25 @@ namespace html
 
         public static void FoldLevel(Scintilla scintilla)
         {
-            scintilla.Lines.Current.FoldExpanded = true;
+            scintilla.Lines.Current.FoldExpanded = false;
         }
 
         public static void UnfoldLevel(Scintilla scintilla)
         {
-            scintilla.Lines.Current.FoldExpanded = false;
+            scintilla.Lines.Current.FoldExpanded = true;
         }
 
         public static void FoldAll(Scintilla scintilla)
         {
             // Goes through every line of the document, including lines that are not fold headers.
             foreach (Line line in scintilla.Lines)
-                line.FoldExpanded = true;
+                line.FoldExpanded = false;
         }
 
         public static void UnfoldAll(Scintilla scintilla)
         {
             foreach (Line line in scintilla.Lines)
-                line.FoldExpanded = false;
+                line.FoldExpanded = true;
         }
 
         public static void NavigateForward(Scintilla scintilla)
@@ -451,7 +451,7 @@ namespace html
       {
          StringBuilder builder = new StringBuilder();
          builder.AppendLine("<div style=\"overflow: auto; width: 100px; height: 100px; \">");
-         builder.AppendLine("    <!-- Inhalt ->");
+         builder.AppendLine("    <!-- Inhalt -->");
          builder.AppendLine("</div>");
          InsertZeile(scintilla, builder.ToString());
       }
@@ -1253,7 +1253,7 @@ namespace html
       public static void InsertHTML_HTML5_strict11(Scintilla scintilla)
       {
          StringBuilder builder = new StringBuilder();
-         builder.AppendLine("<!DOCTYPE html");
+         builder.AppendLine("<!DOCTYPE html>");
          builder.AppendLine("<html xmlns=\"http://www.w3.org/1999/xhtml\" >");
          builder.AppendLine("  <head>");
          builder.AppendLine("    <title> Beispiel 1 </title>");
@@ -1671,7 +1671,7 @@ namespace html
 
       public static void InsertHTML_Font_Char_Trademark(Scintilla scintilla)
       {
-         InsertText(scintilla, "&#x8482;");
+         InsertText(scintilla, "&#8482;");
       }
 
       public static void InsertHTML_Font_Char_LT(Scintilla scintilla)
@@ -1920,7 +1920,7 @@ namespace html
       public static void InsertForm_HTML5_Canvas(Scintilla scintilla)
       {
          StringBuilder builder = new StringBuilder();
-         builder.AppendLine(" 1. Datum: <input type=\"date\" name=\"datum1\" value=\"datum1\" /><br />");
+         builder.AppendLine("<canvas id=\"canvas1\" width=\"300\" height=\"150\"> </canvas> <br />");
          builder.AppendLine("");
          InsertZeile(scintilla, builder.ToString());
       }
@@ -2235,7 +2235,7 @@ namespace html
 
       public static void InsertJavaScript_Event_onMouseMove(Scintilla scintilla)
       {
-         InsertText(scintilla, "onMouseMoveonLoad=\"\"");
+         InsertText(scintilla, "onMouseMove=\"\"");
       }
 
       public static void InsertJavaScript_Event_onMouseOut(Scintilla scintilla)
@@ -2375,7 +2375,7 @@ namespace html
       public static void InsertJavaScript_ParseFloat(Scintilla scintilla)
       {
          StringBuilder builder = new StringBuilder();
-         builder.AppendLine("var n = parseInt(sn,10);");
+         builder.AppendLine("var n = parseFloat(sn);");
          InsertZeile(scintilla, builder.ToString());
       }
 

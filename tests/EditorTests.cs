@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using ScintillaNET;
@@ -51,11 +52,33 @@ namespace html.Tests
             string path = Ui.TempFile("b.xhtml", "");
             ChildForm form = new ChildForm(path);
             form.Show();
-            form.scintilla.Text = "Größe\r\nalert(\"Grüße\"); Öl alert(\"ä\")\r\n";
+            form.scintilla.Text = "Größe\r\nalert(\"Grüße\"); Öl alert(\"ä\")\r\nä alert(\"ä\")\r\n";
             form.save();
             form.Dispose();
 
-            Assert.Equal("Gr&#246;&#223;e\r\nalert(\"Grüße\"); &#214;l alert(\"&#228;\")\r\n", File.ReadAllText(path));
+            Assert.Equal("Gr&#246;&#223;e\r\nalert(\"Grüße\"); &#214;l alert(\"&#228;\")\r\n&#228; alert(\"ä\")\r\n", File.ReadAllText(path));
+        }
+
+        [Fact]
+        public void UntitledChildFormAsksForAPathOnSaveAtCloseAndStaysOpenWithoutOne()
+        {
+            ChildForm form = new ChildForm();
+            form.Show();
+            form.setModify(true);
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form d in Application.OpenForms.OfType<Form>().Where(f => f != form && f.Visible).ToList())
+                    d.DialogResult = d.Text == "Fenster schließen" ? DialogResult.Yes : DialogResult.Cancel;
+            };
+            timer.Start();
+            form.Close();
+            timer.Stop();
+
+            Assert.False(form.IsDisposed);
+            Assert.False(File.Exists(SingVar.C_NONAME));
+            form.setModify(false);
+            form.Dispose();
         }
 
         [Fact]

@@ -46,6 +46,11 @@ namespace html.Tests
             Ui.Item(mdi, "Datei", "Speichern").PerformClick();
             Assert.Equal(html.scintilla.Text, File.ReadAllText(page));
             Assert.False(html.isModify());
+
+            Ui.Item(mdi, "Ansicht", "Fold All").PerformClick();
+            Assert.All(html.scintilla.Lines, l => Assert.False(l.FoldExpanded));
+            Ui.Item(mdi, "Ansicht", "Unfold Level").PerformClick();
+            Assert.True(html.scintilla.Lines.Current.FoldExpanded);
             mdi.Dispose();
         }
     }

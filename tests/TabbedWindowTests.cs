@@ -47,8 +47,13 @@ namespace html.Tests
             ScintillaNET.Scintilla sci = Ui.ActivePanel(form).Scintilla;
             string[][] entries = {
                 new[] { "PHP", "PHP-Abschnitt" }, new[] { "HTML5", "Auszeichnungen", "Wbr" },
-                new[] { "CSS", "Listen", "ul", "disc" }, new[] { "Basis CSS", "h2" } };
-            string[] snippets = { "<?php\r\n", "<wbr>\r\n", "  list-style-type: disc;\r\n", "h2{\r\n" };
+                new[] { "CSS", "Listen", "ul", "disc" }, new[] { "Basis CSS", "h2" },
+                new[] { "Schrift", "Sonderzeichen", "Trademark TM" }, new[] { "Java-Skript", "parseFloat" },
+                new[] { "Java-Skript", "Events", "onMouseMove" }, new[] { "HTML5", "Formulare", "Canvas" },
+                new[] { "CSS", "Scroll-Abschnitt" }, new[] { "Grund-HTML", "Grundgerüst", "HTML5 Strict" } };
+            string[] snippets = { "<?php\r\n", "<wbr>\r\n", "  list-style-type: disc;\r\n", "h2{\r\n",
+                "&#8482;", "var n = parseFloat(sn);\r\n", "onMouseMove=\"\"", "<canvas ",
+                "<div style=\"overflow: auto; width: 100px; height: 100px; \">\r\n    <!-- Inhalt -->\r\n", "<!DOCTYPE html>\r\n" };
             for (int i = 0; i < entries.Length; i++)
             {
                 sci.Text = "";
@@ -56,6 +61,24 @@ namespace html.Tests
                 Assert.StartsWith(snippets[i], sci.Text);
                 Assert.Equal(-1, sci.Text.IndexOf(snippets[i], 1));
             }
+            form.Dispose();
+        }
+
+        [Fact]
+        public void FoldEntriesFoldAndUnfoldTheCurrentLineOrAllLines()
+        {
+            RegParent1 form = Ui.TabbedWindow(Ui.TempFile("f.xhtml", "a\r\nb\r\n"));
+            ScintillaNET.Scintilla sci = Ui.ActivePanel(form).Scintilla;
+            Ui.Item(form, "Ansicht", "Fold Level").PerformClick();
+            Assert.False(sci.Lines.Current.FoldExpanded);
+            Ui.Item(form, "Ansicht", "Unfold Level").PerformClick();
+            Assert.True(sci.Lines.Current.FoldExpanded);
+            Ui.Item(form, "Ansicht", "Fold All").PerformClick();
+            Assert.All(sci.Lines, l => Assert.False(l.FoldExpanded));
+            Ui.Item(form, "Ansicht", "Unfold All").PerformClick();
+            Assert.All(sci.Lines, l => Assert.True(l.FoldExpanded));
+            Sci_Middleware.FoldLevel(sci);
+            Assert.False(sci.Lines.Current.FoldExpanded);
             form.Dispose();
         }
 
@@ -147,6 +170,13 @@ namespace html.Tests
             TabControl tabs = Ui.Tabs(form);
             Assert.Equal(new[] { "o.css", "o.xhtml" }, tabs.TabPages.Cast<TabPage>().Select(t => t.Text));
             Assert.Equal("o.css", tabs.SelectedTab.Text);
+
+            string gone = Path.ChangeExtension(css, "html");
+            sv.saveFile(gone);
+            Ui.Item(form, "Datei").PerformClick();
+            Ui.Item(form, "Datei", "1 " + gone).PerformClick();
+            Assert.Equal("o.html", tabs.TabPages[2].Text);
+            Assert.Equal("", ((RegPanel)tabs.TabPages[2].Controls[0]).Scintilla.Text);
             form.Dispose();
         }
 

@@ -278,9 +278,8 @@ namespace html
         /// </summary>
         private ToolStripMenuItem MainPHP;
         /// <summary>
-        /// The "PHP-Abschnitt" item is wired to MainPHP_InsertPHP_isset_Click, and the "isset" item
-        /// below is wired to MainPHP_InsertPHP_Range_Click. Which snippet each item inserts follows
-        /// the handler wiring, not the field names.
+        /// The "PHP-Abschnitt" item is wired to MainPHP_InsertPHP_Range_Click, and the "isset" item
+        /// below is wired to MainPHP_InsertPHP_isset_Click.
         /// </summary>
         private ToolStripMenuItem MainPHP_InsertPHP_Range;
         private ToolStripMenuItem MainPHP_InsertPHP_ISSET;

@@ -272,9 +272,9 @@ namespace html
                             e.Cancel = true;
                             return;
                         }
-                        sFilename = saveFileDialog1.FileName;
+                        saveAs(saveFileDialog1.FileName);
                     }
-                    save();
+                    else save();
                     e.Cancel = false;
                     return;
                 }
